@@ -415,4 +415,12 @@ namespace SerialController
 
     }
 
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.Run(new SerialController());
+        }
+    }
 }

@@ -430,6 +430,7 @@ namespace SerialController
             cbSerParity.Name = "cbSerParity";
             cbSerParity.Size = new Size(128, 26);
             cbSerParity.TabIndex = 12;
+            cbSerParity.SelectedIndexChanged += cbSerParity_SelectedIndexChanged;
             // 
             // label86
             // 
@@ -456,6 +457,7 @@ namespace SerialController
             cbSerStopBits.Name = "cbSerStopBits";
             cbSerStopBits.Size = new Size(128, 26);
             cbSerStopBits.TabIndex = 13;
+            cbSerStopBits.SelectedIndexChanged += cbSerStopBits_SelectedIndexChanged;
             // 
             // label85
             // 
@@ -493,6 +495,7 @@ namespace SerialController
             cbSerBuadRate.Name = "cbSerBuadRate";
             cbSerBuadRate.Size = new Size(128, 26);
             cbSerBuadRate.TabIndex = 11;
+            cbSerBuadRate.SelectedIndexChanged += cbSerBuadRate_SelectedIndexChanged;
             // 
             // cbSerDataBits
             // 
@@ -509,6 +512,7 @@ namespace SerialController
             cbSerDataBits.Name = "cbSerDataBits";
             cbSerDataBits.Size = new Size(128, 26);
             cbSerDataBits.TabIndex = 14;
+            cbSerDataBits.SelectedIndexChanged += cbSerDataBits_SelectedIndexChanged;
             // 
             // cbSerPortNum
             // 
@@ -520,6 +524,7 @@ namespace SerialController
             cbSerPortNum.Size = new Size(128, 26);
             cbSerPortNum.TabIndex = 10;
             cbSerPortNum.TabStop = false;
+            cbSerPortNum.SelectedIndexChanged += cbSerPortNum_SelectedIndexChanged;
             // 
             // label73
             // 
