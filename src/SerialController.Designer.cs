@@ -2290,7 +2290,7 @@ namespace SerialController
             bOutC8_8.Name = "bOutC8_8";
             bOutC8_8.Size = new Size(186, 98);
             bOutC8_8.TabIndex = 8;
-            bOutC8_8.Text = "OUTPUT 7";
+            bOutC8_8.Text = "OUTPUT 8";
             bOutC8_8.UseVisualStyleBackColor = true;
             bOutC8_8.Click += bOutC8_8_Click;
             // 
@@ -2302,7 +2302,7 @@ namespace SerialController
             bOutC8_7.Name = "bOutC8_7";
             bOutC8_7.Size = new Size(187, 98);
             bOutC8_7.TabIndex = 7;
-            bOutC8_7.Text = "OUTPUT 8";
+            bOutC8_7.Text = "OUTPUT 7";
             bOutC8_7.UseVisualStyleBackColor = true;
             bOutC8_7.Click += bOutC8_7_Click;
             // 
