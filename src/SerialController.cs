@@ -564,11 +564,11 @@ namespace SerialController
         /// </summary>
         private void tabControlOut_Selected(object sender, TabControlEventArgs e)
         {
-            this.selectDeviceCH();
+            this.BeginInvoke(new MethodInvoker(this.selectDeviceCH));
         }
 
         /// <summary>
-        /// The tab assignments below raise Selected again, which re-enters this method. The second
+        /// The tab assignments below raise Selected again, which queues another call of this method. The second
         /// pass selects the tab that is already showing, so the recursion ends after one step. An
         /// unknown or null selectDeviceCHString leaves the current tab as it is.
         /// </summary>

@@ -16,8 +16,12 @@ namespace SerialController.Tests
                 Assert.Equal("C12", tabs.SelectedTab.Name);
                 Assert.True(Ui.field<GroupBox>(form, "gBoxOutControl").Enabled);
 
+                Ui.field<TabControl>(form, "tControlOutControl").SelectedTab = Ui.field<TabPage>(form, "OutputControl");
                 tabs.SelectedTab = Ui.field<TabPage>(form, "C4");
+                Application.DoEvents();
                 Assert.Equal("C12", tabs.SelectedTab.Name);
+                Assert.True(Ui.field<TabPage>(form, "C12").Visible);
+                Assert.False(Ui.field<TabPage>(form, "C4").Visible);
             }
         }
     }
