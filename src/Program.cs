@@ -16,8 +16,7 @@ namespace SerialController
             try
             {
                 // The whole rFrame.Bytes buffer is logged from index 0 to its end, not just the
-                // bytes of this frame. Bytes past a short frame still hold whatever an earlier,
-                // longer frame left there.
+                // bytes of this frame. Bytes past a short frame are zero.
                 logSystemFlow(BitConverter.ToString(rFrame.Bytes, 0), "RX");
                 // This must run before any Bit_ property is read, or the colours would reflect the
                 // previous frame.
@@ -187,8 +186,8 @@ namespace SerialController
 
         /// <summary>
         /// Runs whenever SerialPort raises DataReceived. That event comes on a thread-pool thread
-        /// rather than the form's thread. Bytes are collected into rFrame.Bytes until a 0x23 byte
-        /// ends the frame.
+        /// rather than the form's thread, so it is posted to the form's thread, where the bytes are
+        /// collected into rFrame.Bytes until a 0x23 byte ends the frame.
         /// </summary>
         public void DataReceivedHandler(
                         object sender,
@@ -198,6 +197,11 @@ namespace SerialController
             // when the next DataReceived event arrives.
             try
                         {
+                        if (this.InvokeRequired)
+                        {
+                            this.BeginInvoke(new System.IO.Ports.SerialDataReceivedEventHandler(DataReceivedHandler), sender, e);
+                            return;
+                        }
                         System.IO.Ports.SerialPort port = (System.IO.Ports.SerialPort)sender;
                         // One event can cover several bytes or even several frames. The loop
                         // therefore keeps reading until the driver's buffer is empty, instead of
@@ -212,9 +216,12 @@ namespace SerialController
                             {
                                 // The reset must happen on the terminator, so the next frame's
                                 // first byte lands at index 0. Two terminators in a row reset the
-                                // counter again and reprocess the unchanged buffer.
+                                // counter again and process a cleared buffer.
                                 readByteCntr = 0;
                                 proccessReceivedFrame();
+                                // The next frame starts from a cleared buffer, so no byte of this
+                                // one is left past a shorter frame.
+                                Array.Clear(rFrame.Bytes, 0, rFrame.Bytes.Length);
                             }
                             else
                             {

@@ -236,10 +236,8 @@ namespace SerialController
             initializeSerialPort();
             initializeDeviceSettings();
             // Setting this static flag turns off cross-thread checks for every control in the
-            // process, so DataReceivedHandler (raised on a thread-pool thread) can touch UI
-            // controls directly. Because it runs after InitializeComponent and
-            // initializeSerialPort, the handler is already attached before the check is lifted;
-            // that is harmless only while the port is still closed.
+            // process. DataReceivedHandler (raised on a thread-pool thread) does not rest on it: it
+            // posts itself to the form's thread before it touches a control.
             Control.CheckForIllegalCrossThreadCalls = false;
         }
 
@@ -507,7 +505,8 @@ namespace SerialController
                 // which pushes the value into serialPort. The indices 12, 2, 0 and 3 depend on the
                 // item order set in InitializeComponent; reordering those item lists changes the
                 // defaults silently.
-                this.cbSerPortNum.SelectedIndex = 0;
+                if (this.cbSerPortNum.Items.Count > 0)
+                    this.cbSerPortNum.SelectedIndex = 0;
                 this.cbSerBuadRate.SelectedIndex = 12;                
                 this.cbSerParity.SelectedIndex = 2;
                 this.cbSerStopBits.SelectedIndex = 0;

@@ -1,4 +1,6 @@
 using System.Drawing;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -34,6 +36,17 @@ namespace SerialController.Tests
                 Assert.Matches(@"\[RX\]: 0E-00", log);
                 Assert.Matches(@"\[RX\]: 01-00", log);
                 Assert.Equal(new[] { Color.LimeGreen, Color.Red, Color.Red, Color.Red }, colours(form));
+
+                // .NET raises DataReceived on a thread-pool thread: the buttons still change on the form's thread
+                int painter = 0;
+                Ui.field<Button>(form, "bOutC4_2").BackColorChanged += delegate { painter = Thread.CurrentThread.ManagedThreadId; };
+                board.send("02-00-00-00-00-00-00-00-00-23");
+                Task raised = Task.Run(() => Ui.receive(form, 10));
+                while (painter == 0 && !raised.Wait(10))
+                    Application.DoEvents();
+                Application.DoEvents();
+                Assert.Equal(Thread.CurrentThread.ManagedThreadId, painter);
+                Assert.Equal(new[] { Color.Red, Color.LimeGreen, Color.Red, Color.Red }, colours(form));
             }
         }
     }
