@@ -567,9 +567,9 @@ namespace SerialController
         }
 
         /// <summary>
-        /// The tab assignments below raise Selected again, which queues another call of this method. The second
-        /// pass selects the tab that is already showing, so the recursion ends after one step. An
-        /// unknown or null selectDeviceCHString leaves the current tab as it is.
+        /// The tab assignments below raise Selected again, which queues another call of this
+        /// method. The second call selects the tab that is already showing, so the calls end after
+        /// one step. An unknown or null selectDeviceCHString leaves the current tab as it is.
         /// </summary>
         public void selectDeviceCH()
         {
