@@ -38,8 +38,7 @@ namespace SerialController
             }
             catch (InvalidOperationException)
             {
-                MessageBox.Show("" +
-                "Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
+                MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
             }
         }
 
@@ -69,8 +68,7 @@ namespace SerialController
             }
             catch (InvalidOperationException)
             {
-                MessageBox.Show("" +
-                "Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
+                MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
             }
         }
 
@@ -153,8 +151,7 @@ namespace SerialController
             }
             catch (InvalidOperationException)
             {
-                MessageBox.Show("" +
-                "Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
+                MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
             }
         }
 
@@ -210,8 +207,7 @@ namespace SerialController
             }
             catch (InvalidOperationException)
             {
-                MessageBox.Show("" +
-                "Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
+                MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
             }
         }
 
