@@ -12,7 +12,7 @@ namespace SerialController
         /// <summary>
         /// Derived from the byte count: 10 * 8 = 80.
         /// </summary>
-        private const byte MAX_DATA_BITS = 10 * 8;              //Maximum number of bits (calculated)
+        private const byte MAX_DATA_BITS = MAX_DATA_BYTES * 8;  //Maximum number of bits (calculated)
 
         public Byte[] Bytes     = new Byte[MAX_DATA_BYTES];     //Declare byte array (10 bytes)
         /// <summary>
