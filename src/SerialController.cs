@@ -451,7 +451,7 @@ namespace SerialController
         private void cBoxSettings_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The case labels must match the cBoxSettings item text exactly. Any other text keeps
-            // the previous board, but line 458 still enables the output group.
+            // the previous board, but the line after the switch still enables the output group.
             switch (cBoxSettings.Text)
             {
                 case "4 Channel":
