@@ -1,8 +1,6 @@
-using System.Collections.Concurrent;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO.Ports;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace SerialController
