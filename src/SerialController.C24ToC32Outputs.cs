@@ -36,7 +36,7 @@ namespace SerialController {
                 sFrame.convertBitsToArray();
                 // The log text is hyphen-separated hex with one pair per byte. For example, the
                 // bytes 0x00, 0x20, 0x0F give "00-20-0F".
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 // SerialPort.Write throws InvalidOperationException when the port is not open.
                 // That is the only exception caught here, so a timeout or other I/O error is not
@@ -44,7 +44,7 @@ namespace SerialController {
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
                 // This is reached only after Write returns, so a frame that failed to send is
                 // never logged as TX.
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             // The box is modal and nothing is retried. The user has to open the port and click
             // again.
@@ -69,10 +69,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -95,10 +95,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -121,10 +121,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -147,10 +147,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -172,10 +172,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -198,10 +198,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -223,10 +223,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -249,10 +249,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -274,10 +274,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -300,10 +300,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -358,10 +358,10 @@ namespace SerialController {
                 // The order is the same as in the toggle handlers: set bits, convert, format,
                 // write, then log only if the write returned.
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -426,10 +426,10 @@ namespace SerialController {
 
                 // Conversion comes after all 24 assignments, so a partial frame is never written.
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -460,10 +460,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -487,10 +487,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -512,10 +512,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -537,10 +537,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -562,10 +562,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -587,10 +587,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -612,10 +612,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -637,10 +637,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -662,10 +662,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -687,10 +687,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -712,10 +712,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -737,10 +737,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -764,10 +764,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -789,10 +789,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -815,10 +815,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -840,10 +840,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -865,10 +865,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -890,10 +890,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -916,10 +916,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -942,10 +942,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -967,10 +967,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -992,10 +992,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -1017,10 +1017,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -1043,10 +1043,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -1069,10 +1069,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -1095,10 +1095,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -1120,10 +1120,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -1145,10 +1145,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
@@ -1171,10 +1171,10 @@ namespace SerialController {
                 }
 
                 sFrame.convertBitsToArray();
-                string bytes = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
+                string bytesAsString = BitConverter.ToString(sFrame.Bytes, 0, sFrame.Bytes.Length);
 
                 serialPort.Write(sFrame.Bytes, 0, sFrame.Bytes.Length);
-                logSystemFlow(bytes, "TX");
+                logSystemFlow(bytesAsString, "TX");
           } catch (InvalidOperationException) {
             MessageBox.Show("Serial port not opened...", "SerialPort", MessageBoxButtons.OK);
           }
