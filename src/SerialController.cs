@@ -539,9 +539,9 @@ namespace SerialController
                     MessageBox.Show("Save Successfully", "Address File : " + saveFileDialog.FileName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
-            catch (Exception aa)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error Saving File..." + aa.ToString());
+                MessageBox.Show("Error Saving File..." + ex.ToString());
             }
         }
         /// <summary>
